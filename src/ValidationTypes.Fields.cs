@@ -57,7 +57,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             private string _OkresItemName;
             private string _Obec;
             private string _Kraj;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaCisloFO> _SekciaCisloFO;
+            private List<SekciaCisloFO> _SekciaCisloFO;
             private string _KrajNonCodeList;
             private string _KrajItemName;
             private string _ObecNonCodeList;
@@ -110,11 +110,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
         {
             private string _DN;
             private string _RodneCislo;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaMeno> _SekciaMeno;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaTitulPM> _SekciaTitulPM;
+            private List<SekciaMeno> _SekciaMeno;
+            private List<SekciaTitulPM> _SekciaTitulPM;
             private string _MN;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaPriezviskoFO> _SekciaPriezviskoFO;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaTitulZM> _SekciaTitulZM;
+            private List<SekciaPriezviskoFO> _SekciaPriezviskoFO;
+            private List<SekciaTitulZM> _SekciaTitulZM;
             private string _MNNonCodeList;
             private string _MNItemName;
         }
@@ -125,9 +125,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
 
         public partial class SekciaInformacieOTechnikovi
         {
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SpecifickeInformacieKTechnikovi> _SpecifickeInformacieKTechnikovi;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.AdresaTrvBydl> _AdresaTrvBydl;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaMenoPriezvisko> _SekciaMenoPriezvisko;
+            private List<SpecifickeInformacieKTechnikovi> _SpecifickeInformacieKTechnikovi;
+            private List<AdresaTrvBydl> _AdresaTrvBydl;
+            private List<SekciaMenoPriezvisko> _SekciaMenoPriezvisko;
         }
 
 
@@ -185,12 +185,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
 
         public partial class InformacieOpravnenejOsobe
         {
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SkeciaMenoSO> _SkeciaMenoSO;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaTitulPMSO> _SekciaTitulPMSO;
+            private List<SkeciaMenoSO> _SkeciaMenoSO;
+            private List<SekciaTitulPMSO> _SekciaTitulPMSO;
             private string _TypStatutara;
             private string _TypStatutaraItemName;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaPriezviskoSO> _SekciaPriezviskoSO;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaTitulZMSO> _SekciaTitulZMSO;
+            private List<SekciaPriezviskoSO> _SekciaPriezviskoSO;
+            private List<SekciaTitulZMSO> _SekciaTitulZMSO;
         }
 
 
@@ -220,7 +220,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             private string _OkresASItemName;
             private string _ObecAS;
             private string _KrajAS;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaCisloAS> _SekciaCisloAS;
+            private List<SekciaCisloAS> _SekciaCisloAS;
             private string _KrajASNonCodeList;
             private string _KrajASItemName;
             private string _ObecASNonCodeList;
@@ -246,10 +246,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
         public partial class InformacieOOpravnenejOsobe
         {
             private string _NazovSpolocnosti;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SpecifickeInformacieKOpravnenejOsobe> _SpecifickeInformacieKOpravnenejOsobe;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.InformacieOpravnenejOsobe> _InformacieOpravnenejOsobe;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.AdresaSidlaSpolocnosti> _AdresaSidlaSpolocnosti;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaIcoDic> _SekciaIcoDic;
+            private List<SpecifickeInformacieKOpravnenejOsobe> _SpecifickeInformacieKOpravnenejOsobe;
+            private List<InformacieOpravnenejOsobe> _InformacieOpravnenejOsobe;
+            private List<AdresaSidlaSpolocnosti> _AdresaSidlaSpolocnosti;
+            private List<SekciaIcoDic> _SekciaIcoDic;
         }
 
 
@@ -279,7 +279,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             private string _StatPKItemName;
             private string _ObecPK;
             private string _KrajPK;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaCisloPK> _SekciaCisloPK;
+            private List<SekciaCisloPK> _SekciaCisloPK;
             private string _ObecPKNonCodeList;
             private string _ObecPKItemName;
             private string _KrajPKNonCodeList;
@@ -292,11 +292,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
 
         public partial class PREDLZENIE_PLATNOSTI_OSVEDCENIA_TECHNIKA_KO
         {
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaPrva> _SekciaPrva;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaCisloOsvedcenia> _SekciaCisloOsvedcenia;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaInformacieOTechnikovi> _SekciaInformacieOTechnikovi;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.InformacieOOpravnenejOsobe> _InformacieOOpravnenejOsobe;
-            private List<renbeZo.ValidationTypes.FormVersion.v165.SekciaAdresaStanicePracoviskaKontroly> _SekciaAdresaStanicePracoviskaKontroly;
+            private List<SekciaPrva> _SekciaPrva;
+            private List<SekciaCisloOsvedcenia> _SekciaCisloOsvedcenia;
+            private List<SekciaInformacieOTechnikovi> _SekciaInformacieOTechnikovi;
+            private List<InformacieOOpravnenejOsobe> _InformacieOOpravnenejOsobe;
+            private List<SekciaAdresaStanicePracoviskaKontroly> _SekciaAdresaStanicePracoviskaKontroly;
         }
 
 

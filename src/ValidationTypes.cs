@@ -296,7 +296,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             /// The house number lives in nested SekciaCisloFO entries rather than directly on the
             /// address, and the list may be null or empty.
             /// </summary>
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaCisloFO> SekciaCisloFO
+            public List<SekciaCisloFO> SekciaCisloFO
             {
 
                 get
@@ -512,7 +512,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             /// First names are kept in a list of SekciaMeno, which allows more than one entry and
             /// keeps their order.
             /// </summary>
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaMeno> SekciaMeno
+            public List<SekciaMeno> SekciaMeno
             {
 
                 get
@@ -528,7 +528,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             /// <summary>
             /// Titles before the name, each entry holding a value together with its display name.
             /// </summary>
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaTitulPM> SekciaTitulPM
+            public List<SekciaTitulPM> SekciaTitulPM
             {
 
                 get
@@ -554,7 +554,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
                 }
             }
 
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaPriezviskoFO> SekciaPriezviskoFO
+            public List<SekciaPriezviskoFO> SekciaPriezviskoFO
             {
 
                 get
@@ -570,7 +570,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             /// <summary>
             /// Titles after the name, laid out the same way as SekciaTitulPM.
             /// </summary>
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaTitulZM> SekciaTitulZM
+            public List<SekciaTitulZM> SekciaTitulZM
             {
 
                 get
@@ -624,7 +624,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             /// Each of the technician sub-blocks is a list, so code that expects exactly one entry
             /// has to check the count itself.
             /// </summary>
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SpecifickeInformacieKTechnikovi> SpecifickeInformacieKTechnikovi
+            public List<SpecifickeInformacieKTechnikovi> SpecifickeInformacieKTechnikovi
             {
 
                 get
@@ -637,7 +637,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
                 }
             }
 
-            public List<renbeZo.ValidationTypes.FormVersion.v165.AdresaTrvBydl> AdresaTrvBydl
+            public List<AdresaTrvBydl> AdresaTrvBydl
             {
 
                 get
@@ -650,7 +650,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
                 }
             }
 
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaMenoPriezvisko> SekciaMenoPriezvisko
+            public List<SekciaMenoPriezvisko> SekciaMenoPriezvisko
             {
 
                 get
@@ -841,7 +841,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             /// the SO-suffixed section types, and TypStatutara records a single type for the whole
             /// block.
             /// </summary>
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SkeciaMenoSO> SkeciaMenoSO
+            public List<SkeciaMenoSO> SkeciaMenoSO
             {
 
                 get
@@ -854,7 +854,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
                 }
             }
 
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaTitulPMSO> SekciaTitulPMSO
+            public List<SekciaTitulPMSO> SekciaTitulPMSO
             {
 
                 get
@@ -897,7 +897,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
                 }
             }
 
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaPriezviskoSO> SekciaPriezviskoSO
+            public List<SekciaPriezviskoSO> SekciaPriezviskoSO
             {
 
                 get
@@ -910,7 +910,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
                 }
             }
 
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaTitulZMSO> SekciaTitulZMSO
+            public List<SekciaTitulZMSO> SekciaTitulZMSO
             {
 
                 get
@@ -1117,7 +1117,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             /// The seat's house number is nested in a list, just as it is for the technician's
             /// address.
             /// </summary>
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaCisloAS> SekciaCisloAS
+            public List<SekciaCisloAS> SekciaCisloAS
             {
 
                 get
@@ -1274,7 +1274,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             /// <summary>
             /// Workplace details and the identification number are grouped under the company block.
             /// </summary>
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SpecifickeInformacieKOpravnenejOsobe> SpecifickeInformacieKOpravnenejOsobe
+            public List<SpecifickeInformacieKOpravnenejOsobe> SpecifickeInformacieKOpravnenejOsobe
             {
 
                 get
@@ -1287,7 +1287,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
                 }
             }
 
-            public List<renbeZo.ValidationTypes.FormVersion.v165.InformacieOpravnenejOsobe> InformacieOpravnenejOsobe
+            public List<InformacieOpravnenejOsobe> InformacieOpravnenejOsobe
             {
 
                 get
@@ -1300,7 +1300,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
                 }
             }
 
-            public List<renbeZo.ValidationTypes.FormVersion.v165.AdresaSidlaSpolocnosti> AdresaSidlaSpolocnosti
+            public List<AdresaSidlaSpolocnosti> AdresaSidlaSpolocnosti
             {
 
                 get
@@ -1313,7 +1313,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
                 }
             }
 
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaIcoDic> SekciaIcoDic
+            public List<SekciaIcoDic> SekciaIcoDic
             {
 
                 get
@@ -1521,7 +1521,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             /// <summary>
             /// The workplace house number is nested in a list that may be null or empty.
             /// </summary>
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaCisloPK> SekciaCisloPK
+            public List<SekciaCisloPK> SekciaCisloPK
             {
 
                 get
@@ -1599,7 +1599,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             /// keep their order; code that walks the tree has to allow for both null and empty
             /// before reading the first element.
             /// </summary>
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaPrva> SekciaPrva
+            public List<SekciaPrva> SekciaPrva
             {
 
                 get
@@ -1616,7 +1616,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             /// The existing certificate number lives in its own section, apart from the request
             /// heading in SekciaPrva.
             /// </summary>
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaCisloOsvedcenia> SekciaCisloOsvedcenia
+            public List<SekciaCisloOsvedcenia> SekciaCisloOsvedcenia
             {
 
                 get
@@ -1633,7 +1633,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             /// Holds the technician block: identity, permanent address and education are nested one
             /// level further down.
             /// </summary>
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaInformacieOTechnikovi> SekciaInformacieOTechnikovi
+            public List<SekciaInformacieOTechnikovi> SekciaInformacieOTechnikovi
             {
 
                 get
@@ -1650,7 +1650,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             /// Holds the authorised company block, with its name, identifiers, representatives and
             /// seat address nested inside.
             /// </summary>
-            public List<renbeZo.ValidationTypes.FormVersion.v165.InformacieOOpravnenejOsobe> InformacieOOpravnenejOsobe
+            public List<InformacieOOpravnenejOsobe> InformacieOOpravnenejOsobe
             {
 
                 get
@@ -1667,7 +1667,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v165
             /// The workplace address is a separate section from the company seat, so the two
             /// addresses can differ and are checked independently.
             /// </summary>
-            public List<renbeZo.ValidationTypes.FormVersion.v165.SekciaAdresaStanicePracoviskaKontroly> SekciaAdresaStanicePracoviskaKontroly
+            public List<SekciaAdresaStanicePracoviskaKontroly> SekciaAdresaStanicePracoviskaKontroly
             {
 
                 get
